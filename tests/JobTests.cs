@@ -84,5 +84,49 @@ namespace TELVOVAN.FluentExt.Tests
 			Assert.Equal("{\"id\":\"b\",\"listeners\":{\"click\":{\"buffer\":50,\"delay\":10,\"fn\":onClick,\"scope\":this,\"single\":true,"
 				+ "\"target\":Ext.getCmp(\"grid1\")},\"menuhide\":{\"fn\":onHide,\"target\":panel}}}", button.ToString());
 		}
+
+		[Fact]
+		public void DescribesElementContent()
+		{
+			var list = new DomHelper().Tag("ul").Cls("list").Children(new[] { new DomHelper().Tag("li").Html("a"), new DomHelper().Tag("li").Html("b") });
+
+			Assert.Equal("{\"autoEl\":{\"cls\":\"note\",\"tag\":\"span\"},\"html\":{\"children\":[{\"html\":\"a\",\"tag\":\"li\"},{\"html\":\"b\",\"tag\":\"li\"}],\"cls\":\"list\",\"tag\":\"ul\"}}",
+				new AdvancedBoxComponent().AutoEl(new DomHelper().Tag("span").Cls("note")).Html(list).ToString());
+		}
+
+		private class Menu : ExtObject, IMenu
+		{
+			public Menu Items(params ExtObject[] items)
+			{
+				return Config<Menu>("items", items);
+			}
+
+			protected override string ExtNamespace
+			{
+				get { return "Ext.menu.Menu"; }
+			}
+		}
+
+		private class Plugin : ExtObject, IPlugin
+		{
+			public Plugin(string ptype)
+			{
+				Config<Plugin>("ptype", ptype);
+			}
+
+			protected override string ExtNamespace
+			{
+				get { return null; }
+			}
+		}
+
+		[Fact]
+		public void AttachesACallersMenuAndPlugins()
+		{
+			var menu = new Menu().Items(new Button().Text("One"), new Button().Text("Two"));
+
+			Assert.Equal("{\"id\":\"m\",\"menu\":{\"items\":[{\"text\":\"One\"},{\"text\":\"Two\"}]},\"plugins\":[{\"ptype\":\"p1\"},{\"ptype\":\"p2\"}]}",
+				X.Button("m").ToAdvanced().Menu(menu).Plugins(new Plugin("p1"), new Plugin("p2")).ToString());
+		}
 	}
 }

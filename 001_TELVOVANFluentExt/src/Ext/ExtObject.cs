@@ -9,6 +9,7 @@ namespace TELVOVAN.FluentExt.Ext
 	/// <summary>
 	/// Configuration object - holds optional parameters which can be used to configure each component. 
 	/// </summary>
+	[JsonConverter(typeof(JsonExtObjectConverter))]
 	public abstract class ExtObject
 	{
 		// Sorted, for unit testing to be deterministic and make sense.
