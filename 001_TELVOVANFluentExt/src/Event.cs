@@ -1,4 +1,3 @@
-using System;
 using TELVOVAN.FluentExt.Converters;
 using Newtonsoft.Json;
 

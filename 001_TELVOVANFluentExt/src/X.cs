@@ -1,9 +1,7 @@
 using System.Text;
 using System.Web;
 using System.Linq;
-using TELVOVAN.FluentExt.Converters;
 using TELVOVAN.FluentExt.Ext;
-using Formatting = Newtonsoft.Json.Formatting;
 
 namespace TELVOVAN.FluentExt
 {

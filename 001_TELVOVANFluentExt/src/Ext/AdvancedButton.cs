@@ -1,5 +1,3 @@
-using System;
-
 namespace TELVOVAN.FluentExt.Ext
 {
 	/// <summary>

@@ -1,7 +1,3 @@
-using System;
-using TELVOVAN.FluentExt.Converters;
-using Newtonsoft.Json;
-
 namespace TELVOVAN.FluentExt.Ext
 {
 	/// <summary>

@@ -1,6 +1,4 @@
 using System.Linq;
-using TELVOVAN.FluentExt.Converters;
-using Newtonsoft.Json;
 
 namespace TELVOVAN.FluentExt.Ext
 {
